@@ -1,4 +1,4 @@
-// The start: does the engine's part.
+// Does the engine's part.
 using UnityEngine;
 
 GameObject At(float x, float y)
@@ -16,6 +16,7 @@ menu.ButtonGroupMove = At(-12, -2);
 menu.ButtonGroupTargetPos = At(0, -2);
 menu.playBtn = At(0, -2);
 menu.SendMessage("Start");
+menu.SendMessage("Update");
 menu.SendMessage("Update");
 new loadingadss().SendMessage("Start");
 new CallingAds().SendMessage("Start");

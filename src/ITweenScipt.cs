@@ -11,6 +11,7 @@ public class ITweenScipt : MonoBehaviour
     public GameObject title1;
     public GameObject ButtonGroupTargetPos;
     public GameObject ButtonGroupMove;
+    bool pulsing;
 
     void Start()
     {
@@ -23,6 +24,8 @@ public class ITweenScipt : MonoBehaviour
     void Update()
     {
         //for the play button animation
+        if (pulsing) return;
+        pulsing = true;
         iTween.ScaleAdd(playBtn, iTween.Hash("x", 0.1, "y", 0.1, "easeType", iTween.EaseType.easeOutElastic, "loopType", iTween.LoopType.pingPong, "time", 0.8, "Delay", 0));
     }
 }
