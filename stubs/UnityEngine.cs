@@ -5,7 +5,7 @@ namespace UnityEngine
 {
     public struct Vector3
     {
-        public float x, y, z;
+        public float x, y;
     }
 
     public class Transform
